@@ -101,11 +101,11 @@ namespace Endians
             // S_dataGridView
             // 
             this.S_dataGridView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.S_dataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.S_dataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.S_dataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.S_program,
             this.S_args});
+            this.S_dataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.S_dataGridView.Location = new System.Drawing.Point(53, 32);
             this.S_dataGridView.Name = "S_dataGridView";
             this.S_dataGridView.RowTemplate.Height = 21;
@@ -127,11 +127,11 @@ namespace Endians
             // O_dataGridView
             // 
             this.O_dataGridView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.O_dataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.O_dataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.O_dataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.O_program,
             this.O_args});
+            this.O_dataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.O_dataGridView.Location = new System.Drawing.Point(53, 199);
             this.O_dataGridView.Name = "O_dataGridView";
             this.O_dataGridView.RowTemplate.Height = 21;

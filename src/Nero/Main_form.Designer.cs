@@ -31,6 +31,7 @@ namespace Nero
       this.wait = new System.Windows.Forms.Button();
       this.Check_prog = new System.Windows.Forms.Button();
       this.chk_prog = new System.Windows.Forms.RadioButton();
+      this.hibernate = new System.Windows.Forms.Button();
       ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
       this.SuspendLayout();
       // 
@@ -188,11 +189,22 @@ namespace Nero
       this.chk_prog.UseVisualStyleBackColor = true;
       this.chk_prog.CheckedChanged += new System.EventHandler(this.chk_prog_CheckedChanged);
       // 
+      // hibernate
+      // 
+      this.hibernate.Location = new System.Drawing.Point(127, 250);
+      this.hibernate.Name = "hibernate";
+      this.hibernate.Size = new System.Drawing.Size(92, 23);
+      this.hibernate.TabIndex = 20;
+      this.hibernate.Text = "休止状態";
+      this.hibernate.UseVisualStyleBackColor = true;
+      this.hibernate.Click += new System.EventHandler(this.hibernate_Click);
+      // 
       // Main_form
       // 
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(347, 314);
+      this.Controls.Add(this.hibernate);
       this.Controls.Add(this.Check_prog);
       this.Controls.Add(this.chk_prog);
       this.Controls.Add(this.wait);
@@ -233,5 +245,6 @@ namespace Nero
     private System.Windows.Forms.Button wait;
     private System.Windows.Forms.Button Check_prog;
     private System.Windows.Forms.RadioButton chk_prog;
+    private System.Windows.Forms.Button hibernate;
   }
 }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
-using telreria_tools;
 
 namespace Nero
 {
@@ -194,9 +193,8 @@ namespace Nero
         // have exited; rows in S_program_list were each awaited one at a time before this.
         Parallel.ForEach(Shutdown_setting.O_program_list.AsEnumerable(), now_row =>
         {
-          // This runs on worker threads, and IndexOf looks the row up in S_program_list rather
-          // than O_program_list.
-          this.Text = "暴君寝ロ 進行状況" + Shutdown_setting.S_program_list.Rows.IndexOf(now_row).ToString() + " / " + (Shutdown_setting.S_program_list.Rows.Count + Shutdown_setting.O_program_list.Rows.Count).ToString();
+          // This runs on worker threads; the row is looked up in O_program_list, where it stands.
+          this.Text = "暴君寝ロ 進行状況" + Shutdown_setting.O_program_list.Rows.IndexOf(now_row).ToString() + " / " + (Shutdown_setting.S_program_list.Rows.Count + Shutdown_setting.O_program_list.Rows.Count).ToString();
           string program_name = now_row["program"].ToString();
           string program_arg = now_row["arg"].ToString();
           if (program_name == "")

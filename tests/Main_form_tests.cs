@@ -8,6 +8,15 @@ namespace Nero.Tests
 {
   public class Main_form_tests
   {
+    /// <summary>指定時間を seconds 秒先にしてメイン画面を開く</summary>
+    static Main_form Open_at(int seconds)
+    {
+      var main = new Main_form();
+      main.Show();
+      Ui.Get<DateTimePicker>(main, "datetime").Value = DateTime.Now.AddSeconds(seconds);
+      return main;
+    }
+
     /// <summary>ジョブ1：メイン画面が絵（空の代わり）とともに開く</summary>
     [Fact]
     public void Start_opens_main_window()
@@ -27,9 +36,7 @@ namespace Nero.Tests
     public void Chosen_time_ahead_schedules_shutdown()
     {
       string record = Ui.New_record();
-      var main = new Main_form();
-      main.Show();
-      Ui.Get<DateTimePicker>(main, "datetime").Value = DateTime.Now.AddSeconds(120);
+      var main = Open_at(120);
       var messages = Ui.Run(() => Ui.Click(main, "Shutdown"));
       string[] sent = Ui.Sent(record, 2);
       Assert.Equal("shutdown -a", sent[0]);
@@ -45,10 +52,8 @@ namespace Nero.Tests
     public void Chosen_time_not_ahead_sends_nothing()
     {
       string record = Ui.New_record();
-      using (var main = new Main_form())
+      using (var main = Open_at(-60))
       {
-        main.Show();
-        Ui.Get<DateTimePicker>(main, "datetime").Value = DateTime.Now.AddSeconds(-60);
         var messages = Ui.Run(() => Ui.Click(main, "Shutdown"));
         Assert.Equal(new[] { "現在以前の時間を選択しています．やり直してください" }, messages);
         Assert.Empty(Ui.Sent(record, 0));
@@ -64,9 +69,7 @@ namespace Nero.Tests
     public void Action_buttons_send_their_switch(string button, string retype)
     {
       string record = Ui.New_record();
-      var main = new Main_form();
-      main.Show();
-      Ui.Get<DateTimePicker>(main, "datetime").Value = DateTime.Now.AddSeconds(120);
+      var main = Open_at(120);
       Ui.Run(() => Ui.Click(main, button));
       string[] sent = Ui.Sent(record, 2);
       Assert.Equal("shutdown -a", sent[0]);
@@ -78,9 +81,7 @@ namespace Nero.Tests
     public void Wait_sends_nothing_and_closes()
     {
       string record = Ui.New_record();
-      var main = new Main_form();
-      main.Show();
-      Ui.Get<DateTimePicker>(main, "datetime").Value = DateTime.Now.AddSeconds(120);
+      var main = Open_at(120);
       var messages = Ui.Run(() => Ui.Click(main, "wait"));
       Assert.EndsWith("秒後に待機する」", messages.Single());
       Assert.Empty(Ui.Sent(record, 0));

@@ -41,6 +41,9 @@ namespace Nero.Tests
           Ui.Get<DataGridView>(plan, "O_dataGridView").Rows.Add("\"/opt/a b/o\"", "\"y\"");
           Ui.Click(plan, "start_shutdown");
         });
+        // 末尾の未入力の行は予定に入らない
+        Assert.Equal(1, main.Shutdown_setting.S_program_list.Rows.Count);
+        Assert.Equal(1, main.Shutdown_setting.O_program_list.Rows.Count);
         Assert.Equal("/opt/a b/s|x", main.Shutdown_setting.S_program_list.Rows[0]["program"] + "|" + main.Shutdown_setting.S_program_list.Rows[0]["arg"]);
         Assert.Equal("\"/opt/a b/o\"|\"y\"", main.Shutdown_setting.O_program_list.Rows[0]["program"] + "|" + main.Shutdown_setting.O_program_list.Rows[0]["arg"]);
       }

@@ -25,6 +25,11 @@ namespace Endians
             //S_programのデータテーブルを作成
             foreach (DataGridViewRow S_row in S_dataGridView.Rows)
             {
+                // 末尾の新しい行（未入力の行）は予定に入れない
+                if (S_row.IsNewRow)
+                {
+                    continue;
+                }
                 string program = ""; //プログラム
                 // Unfilled cells give null, so program and arg are stored as empty strings rather
                 // than DBNull.
@@ -49,6 +54,11 @@ namespace Endians
             //O_programのデータテーブルを作成
             foreach (DataGridViewRow O_row in O_dataGridView.Rows)
             {
+                // 末尾の新しい行（未入力の行）は予定に入れない
+                if (O_row.IsNewRow)
+                {
+                    continue;
+                }
                 string program = ""; //プログラム
                 if (O_row.Cells["O_program"].Value != null)
                 {

@@ -59,6 +59,8 @@ namespace Nero
       p.Start();
       StreamWriter sw = p.StandardInput;
       sw.WriteLine("shutdown -a");
+      sw.Close();
+      p.Close();
       this.Close();
     }
     private int time_diffrecne_get()
@@ -140,28 +142,27 @@ namespace Nero
       }
       else if (this.after_operation.Checked)
       {
-        bool is_null = false;
+        bool is_null = true;
         foreach (DataRow now_row in Shutdown_setting.S_program_list.Rows)
         {
-          if (now_row["program"].ToString() == "")
+          if (now_row["program"].ToString() != "")
           {
-            is_null = true;
+            is_null = false;
             break;
           }
 
         }
         foreach (DataRow now_row in Shutdown_setting.O_program_list.Rows)
         {
-          if (now_row["program"].ToString() == "")
+          if (now_row["program"].ToString() != "")
           {
-            is_null = true;
+            is_null = false;
             break;
           }
 
         }
-        // is_null is set only when some row has an empty program name, so this check returns
-        // unless such a row exists.
-        if(!is_null)
+        // is_null stays true unless some row names a program, so an empty plan is refused here.
+        if(is_null)
         {
           MessageBox.Show("予定が登録されていません．やり直してください");
           return;
@@ -187,6 +188,7 @@ namespace Nero
             p.StartInfo.Arguments = program_arg;
             p.Start();
             p.WaitForExit();
+            p.Close();
           }
         }
         // Rows in O_program_list run concurrently and this call returns only after all of them
@@ -208,6 +210,7 @@ namespace Nero
             p.StartInfo.Arguments = program_arg;
             p.Start();
             p.WaitForExit();
+            p.Close();
           }
         });
       }
@@ -281,6 +284,8 @@ namespace Nero
       // Example: retype "s -hybrid" with a difference of 300 gives "shutdown  -s -hybrid -t 300".
       string eqe = "shutdown  -" + Shutdown_setting.retype + " -t " + Shutdown_setting.shutdown_diffierence;
       sw.WriteLine(eqe);
+      sw.Close();
+      p.Close();
     }
 
     private void button1_Click(object sender, EventArgs e)

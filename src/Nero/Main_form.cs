@@ -18,7 +18,7 @@ namespace Nero
     {
       public string ender_type { get; set; }
       public string retype { get; set; }
-      public int shutdown_diffierence { get; set; }
+      public int shutdown_difference { get; set; }
       public DataTable S_program_list = new DataTable();
       public DataTable O_program_list = new DataTable();
 
@@ -63,7 +63,7 @@ namespace Nero
       p.Close();
       this.Close();
     }
-    private int time_diffrecne_get()
+    private int time_difference_get()
     {
       DateTime now_time = DateTime.Now;
       DateTime shutdown_time = datetime.Value;
@@ -126,7 +126,7 @@ namespace Nero
       Shutdown_setting.retype = retype;
       if (this.Specified_time.Checked)
       {
-        int diff = time_diffrecne_get();
+        int diff = time_difference_get();
         // A zero or negative difference means the chosen time is not in the future, so nothing is
         // scheduled.
         if (diff <= 0)
@@ -136,7 +136,7 @@ namespace Nero
         }
         else
         {
-          Shutdown_setting.shutdown_diffierence = diff;
+          Shutdown_setting.shutdown_difference = diff;
           MessageBox.Show("「" + diff + "秒後に" + Shutdown_setting.ender_type + "する」", "暴君寝ロの宣言");
         }
       }
@@ -170,7 +170,7 @@ namespace Nero
         MessageBox.Show("予定を実行し300秒待機した後" + Shutdown_setting.ender_type + "する」", "暴君寝ロの宣言");
         // In the program-based modes the shutdown is always scheduled 300 seconds after waiting
         // ends.
-        Shutdown_setting.shutdown_diffierence = 300;
+        Shutdown_setting.shutdown_difference = 300;
         foreach (DataRow now_row in Shutdown_setting.S_program_list.Rows)
         {
 
@@ -221,7 +221,7 @@ namespace Nero
           return;
         }
         MessageBox.Show("プログラム終了を確認し，300秒待機した後" + Shutdown_setting.ender_type + "する」", "暴君寝ロの宣言");
-        Shutdown_setting.shutdown_diffierence = 300;
+        Shutdown_setting.shutdown_difference = 300;
 
         bool is_Open = true;
         while (is_Open)
@@ -282,7 +282,7 @@ namespace Nero
       // conflicting with it.
       sw.WriteLine("shutdown -a");
       // Example: retype "s -hybrid" with a difference of 300 gives "shutdown  -s -hybrid -t 300".
-      string eqe = "shutdown  -" + Shutdown_setting.retype + " -t " + Shutdown_setting.shutdown_diffierence;
+      string eqe = "shutdown  -" + Shutdown_setting.retype + " -t " + Shutdown_setting.shutdown_difference;
       sw.WriteLine(eqe);
       sw.Close();
       p.Close();

@@ -75,11 +75,6 @@ namespace Endians
                 O_table.Rows.Add(O_datarow);
             }
 
-            // The tables are the same objects read above, so these assignments change nothing; the
-            // caller sees the result through Tag.
-            Shutdown_setting.S_program_list = S_table;
-            Shutdown_setting.O_program_list = O_table;
-
             // The caller reads the edited setting back from Tag after Close, which is how both
             // lists return to the main window.
             Tag = Shutdown_setting;

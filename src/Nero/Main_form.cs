@@ -72,8 +72,7 @@ namespace Nero
       // Both times were truncated to whole seconds above, so TotalSeconds prints as an integer
       // that int.Parse accepts; a fractional value would make the parse throw. Example: 12:00:30
       // minus 12:00:00 gives "30".
-      int can_diffrence = int.Parse((shutdown_time - now_time).TotalSeconds.ToString());
-      return can_diffrence;
+      return int.Parse((shutdown_time - now_time).TotalSeconds.ToString());
     }
     /// <summary>
     /// Maps the button's type to a shutdown.exe switch and a display name, waits according to the
@@ -238,7 +237,7 @@ namespace Nero
             try
             {
               // プロセス名を取得する
-              String name = p.ProcessName.ToString();
+              String name = p.ProcessName;
               this.Text = "暴君寝ロは" + name + "が終了するまで待機する";
               // プロセス名が指定したものだったら待機する
               if (name == Shutdown_setting.check_prog_name)
@@ -282,8 +281,7 @@ namespace Nero
       // conflicting with it.
       sw.WriteLine("shutdown -a");
       // Example: retype "s -hybrid" with a difference of 300 gives "shutdown  -s -hybrid -t 300".
-      string eqe = "shutdown  -" + Shutdown_setting.retype + " -t " + Shutdown_setting.shutdown_difference;
-      sw.WriteLine(eqe);
+      sw.WriteLine("shutdown  -" + Shutdown_setting.retype + " -t " + Shutdown_setting.shutdown_difference);
       sw.Close();
       p.Close();
     }

@@ -7,7 +7,7 @@ namespace Endians
 {
     public partial class Endians : Form
     {
-        private Nero.Main_form.Shutdown_setting_cls Shutdown_setting;//起動終了
+        private Main_form.Shutdown_setting_cls Shutdown_setting;//起動終了
 
         public Endians() => InitializeComponent();
 
@@ -106,7 +106,7 @@ namespace Endians
         /// Tag has to hold a Shutdown_setting_cls before the form is shown; otherwise the cast
         /// fails, or a null Tag makes the confirm button throw.
         /// </summary>
-        private void Endians_Load(object sender, EventArgs e) => Shutdown_setting = (Nero.Main_form.Shutdown_setting_cls)Tag;
+        private void Endians_Load(object sender, EventArgs e) => Shutdown_setting = (Main_form.Shutdown_setting_cls)Tag;
 
         /// <summary>
         /// csvファイル取込み

@@ -33,7 +33,7 @@ namespace Nero
       }
     }
     public Form endians_form = new Endians.Endians();
-    public Nero.Main_form.Shutdown_setting_cls Shutdown_setting = new Nero.Main_form.Shutdown_setting_cls();
+    public Shutdown_setting_cls Shutdown_setting = new Shutdown_setting_cls();
     public Main_form()
     {
       InitializeComponent();
@@ -264,7 +264,7 @@ namespace Nero
       Close();
 
     }
-    private void shutdowner(Nero.Main_form.Shutdown_setting_cls Shutdown_setting)
+    private void shutdowner(Shutdown_setting_cls Shutdown_setting)
     {
       // A null retype means the type string matched none of the four shutdown modes.
       if (Shutdown_setting.retype == null)
@@ -336,7 +336,7 @@ namespace Nero
       this.Shutdown_setting.O_program_list.Rows.Clear();
       endians_form.Tag = Shutdown_setting;
       endians_form.ShowDialog();
-      this.Shutdown_setting = (Nero.Main_form.Shutdown_setting_cls)endians_form.Tag;
+      this.Shutdown_setting = (Shutdown_setting_cls)endians_form.Tag;
 
     }
 

@@ -8,7 +8,7 @@ namespace Nero.Tests
 {
   public class Endians_tests
   {
-    /// <summary>ジョブ6：csvファイル取り込みで両方の表に行が入る</summary>
+    /// <summary>csvファイル取り込みで両方の表に行が入る</summary>
     [Fact]
     public void Csv_import_fills_both_grids()
     {
@@ -27,7 +27,7 @@ namespace Nero.Tests
       }
     }
 
-    /// <summary>ジョブ6：表に入れた行が予定決定でメイン画面の予定に届き、順番起動の方だけ " が除かれる</summary>
+    /// <summary>表に入れた行が予定決定でメイン画面の予定に届き、順番起動の方だけ " が除かれる</summary>
     [Fact]
     public void Typed_rows_reach_main_window()
     {

@@ -17,7 +17,7 @@ namespace Nero.Tests
       return main;
     }
 
-    /// <summary>ジョブ1：メイン画面が絵（空の代わり）とともに開く</summary>
+    /// <summary>メイン画面が絵（空の代わり）とともに開く</summary>
     [Fact]
     public void Start_opens_main_window()
     {
@@ -31,7 +31,7 @@ namespace Nero.Tests
       }
     }
 
-    /// <summary>ジョブ2：先の時間ならその秒数で予約し、画面を閉じる</summary>
+    /// <summary>先の時間ならその秒数で予約し、画面を閉じる</summary>
     [Fact]
     public void Chosen_time_ahead_schedules_shutdown()
     {
@@ -47,7 +47,7 @@ namespace Nero.Tests
       Assert.True(main.IsDisposed);
     }
 
-    /// <summary>ジョブ2：現在以前の時間なら何も送らない</summary>
+    /// <summary>現在以前の時間なら何も送らない</summary>
     [Fact]
     public void Chosen_time_not_ahead_sends_nothing()
     {
@@ -61,7 +61,7 @@ namespace Nero.Tests
       }
     }
 
-    /// <summary>ジョブ2・3：各動作ボタンが shutdown のスイッチに対応する</summary>
+    /// <summary>各動作ボタンが shutdown のスイッチに対応する</summary>
     [Theory]
     [InlineData("Reboot", "r")]
     [InlineData("hybrid", "s -hybrid")]
@@ -76,7 +76,7 @@ namespace Nero.Tests
       Assert.StartsWith("shutdown  -" + retype + " -t ", sent[1]);
     }
 
-    /// <summary>ジョブ4：待機は何も送らず画面を閉じる</summary>
+    /// <summary>待機は何も送らず画面を閉じる</summary>
     [Fact]
     public void Wait_sends_nothing_and_closes()
     {
@@ -88,7 +88,7 @@ namespace Nero.Tests
       Assert.True(main.IsDisposed);
     }
 
-    /// <summary>ジョブ5：中止は shutdown -a を送って閉じる</summary>
+    /// <summary>中止は shutdown -a を送って閉じる</summary>
     [Fact]
     public void Cancel_aborts_pending_shutdown()
     {
@@ -100,7 +100,7 @@ namespace Nero.Tests
       Assert.True(main.IsDisposed);
     }
 
-    /// <summary>ジョブ7：順番起動のプログラムと同時起動のプログラムをすべて実行してから300秒で予約する</summary>
+    /// <summary>順番起動のプログラムと同時起動のプログラムをすべて実行してから300秒で予約する</summary>
     [Fact]
     public void Plan_runs_all_programs_then_schedules()
     {
@@ -128,7 +128,7 @@ namespace Nero.Tests
       Assert.True(main.IsDisposed);
     }
 
-    /// <summary>ジョブ7：予定がなければ何も実行せず何も送らない</summary>
+    /// <summary>予定がなければ何も実行せず何も送らない</summary>
     [Fact]
     public void Plan_missing_runs_and_sends_nothing()
     {
@@ -143,7 +143,7 @@ namespace Nero.Tests
       }
     }
 
-    /// <summary>ジョブ8：プログラム指定の画面で選んだプロセス名を待つ対象にする</summary>
+    /// <summary>プログラム指定の画面で選んだプロセス名を待つ対象にする</summary>
     [Fact]
     public void Process_select_returns_picked_name()
     {
@@ -164,7 +164,7 @@ namespace Nero.Tests
       }
     }
 
-    /// <summary>ジョブ8：指定したプログラムが動いていなければ300秒で予約し、未指定なら何も送らない</summary>
+    /// <summary>指定したプログラムが動いていなければ300秒で予約し、未指定なら何も送らない</summary>
     [Fact]
     public void Program_not_running_schedules_and_no_choice_sends_nothing()
     {
